@@ -55,4 +55,10 @@ namespace AudioLogService
             set;
         }
     }
+
+    public enum FragmentTypes
+    {
+        Audio,
+        Silence
+    }
 }

@@ -1030,4 +1030,19 @@ namespace D3ApiClient.D3ApiReference
             }
         }
     }
+
+    [GeneratedCode("System.Web.Services", "4.7.2046.0")]
+    public delegate void GetScheduleListCompletedEventHandler(object sender, GetScheduleListCompletedEventArgs e);
+
+    [GeneratedCode("System.Web.Services", "4.7.2046.0")]
+    public delegate void GetScheduleBlockListByIntervalCompletedEventHandler(object sender, GetScheduleBlockListByIntervalCompletedEventArgs e);
+
+    [GeneratedCode("System.Web.Services", "4.7.2046.0")]
+    public delegate void AddScheduleBlocksCompletedEventHandler(object sender, AddScheduleBlocksCompletedEventArgs e);
+
+    [GeneratedCode("System.Web.Services", "4.7.2046.0")]
+    public delegate void DeleteScheduleBlocksCompletedEventHandler(object sender, DeleteScheduleBlocksCompletedEventArgs e);
+
+    [GeneratedCode("System.Web.Services", "4.7.2046.0")]
+    public delegate void UpdateScheduleBlocksCompletedEventHandler(object sender, UpdateScheduleBlocksCompletedEventArgs e);
 }

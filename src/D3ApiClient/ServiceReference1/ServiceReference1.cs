@@ -120,3 +120,229 @@ namespace D3ApiClient.ServiceReference1 {
         System.Threading.Tasks.Task UpdateScheduleBlockAsync(string schedule_id, string block_id, System.DateTime time, string block);
     }
 }
+
+namespace D3ApiClient.ServiceReference1 {
+    
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="PartitionInfo")]
+    public partial class PartitionInfo : object {
+        
+        private string UIDField;
+        
+        private string TitleField;
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string UID {
+            get {
+                return this.UIDField;
+            }
+            set {
+                this.UIDField = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string Title {
+            get {
+                return this.TitleField;
+            }
+            set {
+                this.TitleField = value;
+            }
+        }
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="Category")]
+    public partial class Category : object {
+        
+        private string UIDField;
+        
+        private string TitleField;
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string UID {
+            get {
+                return this.UIDField;
+            }
+            set {
+                this.UIDField = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string Title {
+            get {
+                return this.TitleField;
+            }
+            set {
+                this.TitleField = value;
+            }
+        }
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="Schedule")]
+    public partial class Schedule : object {
+        
+        private string UIDField;
+        
+        private string TitleField;
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string UID {
+            get {
+                return this.UIDField;
+            }
+            set {
+                this.UIDField = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string Title {
+            get {
+                return this.TitleField;
+            }
+            set {
+                this.TitleField = value;
+            }
+        }
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="AttributeInfo")]
+    public partial class AttributeInfo : object {
+        
+        private string UIDField;
+        
+        private string TitleField;
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string UID {
+            get {
+                return this.UIDField;
+            }
+            set {
+                this.UIDField = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string Title {
+            get {
+                return this.TitleField;
+            }
+            set {
+                this.TitleField = value;
+            }
+        }
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="AttributeValue")]
+    public partial class AttributeValue : object {
+        
+        private string TitleField;
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string Title {
+            get {
+                return this.TitleField;
+            }
+            set {
+                this.TitleField = value;
+            }
+        }
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="CommonFault", Namespace="http://schemas.datacontract.org/2004/07/D3.Api.Service.FaultContracts")]
+    public partial class CommonFault : object {
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    public partial class ApiDBServiceClient : System.ServiceModel.ClientBase<D3ApiClient.ServiceReference1.IApiDBService> {
+        
+        public ApiDBServiceClient(System.ServiceModel.Channels.Binding binding, System.ServiceModel.EndpointAddress remoteAddress) : 
+                base(binding, remoteAddress) {
+        }
+        
+        public D3ApiClient.ServiceReference1.PartitionInfo[] GetPartitions() {
+            return base.Channel.GetPartitions();
+        }
+        
+        public D3ApiClient.ServiceReference1.Category[] GetCategoryList(string type_id) {
+            return base.Channel.GetCategoryList(type_id);
+        }
+        
+        public D3ApiClient.ServiceReference1.AttributeInfo[] GetAttriributeList() {
+            return base.Channel.GetAttriributeList();
+        }
+        
+        public D3ApiClient.ServiceReference1.AttributeValue[] GetAttributeValueList(string attribute_id) {
+            return base.Channel.GetAttributeValueList(attribute_id);
+        }
+        
+        public string[] GetDBItemsByIds(string[] database_ids) {
+            return base.Channel.GetDBItemsByIds(database_ids);
+        }
+        
+        public string[] GetDBItemsByIdNumbers(string type_id, System.Nullable<int> version, string[] id_numbers) {
+            return base.Channel.GetDBItemsByIdNumbers(type_id, version, id_numbers);
+        }
+        
+        public string[] GetDBItemsByQuery(string type_id, string category_id, int skip, int take, string[] field_ids) {
+            return base.Channel.GetDBItemsByQuery(type_id, category_id, skip, take, field_ids);
+        }
+        
+        public string[] AddDBItems(string[] db_items_to_create) {
+            return base.Channel.AddDBItems(db_items_to_create);
+        }
+        
+        public bool UpdateDBItems(string[] db_items_to_update) {
+            return base.Channel.UpdateDBItems(db_items_to_update);
+        }
+        
+        public bool DeleteDBItems(string[] database_ids) {
+            return base.Channel.DeleteDBItems(database_ids);
+        }
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    public partial class ApiScheduleServiceClient : System.ServiceModel.ClientBase<D3ApiClient.ServiceReference1.IApiScheduleService> {
+        
+        public ApiScheduleServiceClient(System.ServiceModel.Channels.Binding binding, System.ServiceModel.EndpointAddress remoteAddress) : 
+                base(binding, remoteAddress) {
+        }
+        
+        public D3ApiClient.ServiceReference1.Schedule[] GetScheduleList() {
+            return base.Channel.GetScheduleList();
+        }
+        
+        public string[] GetScheduleBlockListByInterval(string schedule_id, System.DateTime from, System.DateTime to) {
+            return base.Channel.GetScheduleBlockListByInterval(schedule_id, from, to);
+        }
+        
+        public void AddScheduleBlock(string schedule_id, string block, string template_name) {
+            base.Channel.AddScheduleBlock(schedule_id, block, template_name);
+        }
+        
+        public void DeleteScheduleBlock(string schedule_id, string block_id, System.DateTime block_time) {
+            base.Channel.DeleteScheduleBlock(schedule_id, block_id, block_time);
+        }
+        
+        public void UpdateScheduleBlock(string schedule_id, string block_id, System.DateTime time, string block) {
+            base.Channel.UpdateScheduleBlock(schedule_id, block_id, time, block);
+        }
+    }
+}

@@ -1,0 +1,7 @@
+namespace D3ApiClient.Enumerables
+{
+    public enum PartitionEnum
+    {
+        MT_COMMERCIALS
+    }
+}

@@ -1,0 +1,7 @@
+namespace D3ApiClient.Enumerables
+{
+    public enum PhonoType
+    {
+        PHONOGRAM
+    }
+}
