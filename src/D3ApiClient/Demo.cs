@@ -57,8 +57,8 @@ namespace D3ApiClient
 
                 // Null when the block has no items, and ShowBlockItemProperties then throws on
                 // null.
-                var db_item1 = (JObject)items2.FirstOrDefault();
-                ShowBlockItemProperties(db_item1);
+                var block_item = (JObject)items2.FirstOrDefault();
+                ShowBlockItemProperties(block_item);
             }
         }
 
@@ -322,9 +322,7 @@ namespace D3ApiClient
 
             // Looks the item up by ID_Number under the LOCAL_STORAGE url type sent as its numeric
             // value; FirstOrDefault yields null when nothing matches and JObject.Parse then fails.
-            var updated_db_item = _dbClient.GetDBItemsByIdNumbers(((int)UrlType.LOCAL_STORAGE).ToString(), null, new[] { id_number }).FirstOrDefault();
-
-            var now_db_item = JObject.Parse(updated_db_item);
+            var now_db_item = JObject.Parse(_dbClient.GetDBItemsByIdNumbers(((int)UrlType.LOCAL_STORAGE).ToString(), null, new[] { id_number }).FirstOrDefault());
 
             var shedules = ShowShedules();
             var schedule_uid = (shedules.FirstOrDefault(x => x.UID.Equals("Default")) ?? shedules.FirstOrDefault()).UID;
